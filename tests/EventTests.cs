@@ -36,5 +36,20 @@ namespace EwAPI.Tests
 
             Assert.Equal(new[] { "dropDown", "change", "endOk" }, ran);
         }
+
+        [Fact]
+        public void ProjectSinkHandsEachHandlerTheObjectPassed()
+        {
+            var got = new List<object>();
+            var sink = new _IEwProjectXEvents_SinkHelper { m_onProjectObjectUpdateDelegate = o => got.Add(o) };
+            object updated = new object(), deleted = new object();
+
+            Invoke(sink, 1, new object());
+            Invoke(sink, 2, updated);
+            sink.m_onProjectObjectDeleteDelegate = o => got.Add(o);
+            Invoke(sink, 1, deleted);
+
+            Assert.Equal(new[] { updated, deleted }, got);
+        }
     }
 }
